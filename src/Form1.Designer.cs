@@ -91,6 +91,7 @@ namespace SelvoZa
             this.cliseToolStripMenuItem.Name = "cliseToolStripMenuItem";
             this.cliseToolStripMenuItem.Size = new System.Drawing.Size(96, 22);
             this.cliseToolStripMenuItem.Text = "Clise";
+            this.cliseToolStripMenuItem.Click += new System.EventHandler(this.cliseToolStripMenuItem_Click);
             // 
             // testsToolStripMenuItem
             // 
@@ -321,9 +322,12 @@ namespace SelvoZa
             this.ClientSize = new System.Drawing.Size(779, 536);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.menuStrip1);
+            this.KeyPreview = true;
             this.Name = "Form1";
             this.Text = "Form1";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyUp);
             this.Load += new System.EventHandler(this.Form1_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

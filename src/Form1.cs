@@ -114,6 +114,21 @@ namespace SelvoZa
             }
         }
 
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        {
+            SelvoZaDllD3D_OnKey((uint)e.KeyCode, 1);
+        }
+
+        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        {
+            SelvoZaDllD3D_OnKey((uint)e.KeyCode, 0);
+        }
+
+        private void cliseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void simpleBoxToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Init runs before the timer is enabled, so the first tick can't step or render a
