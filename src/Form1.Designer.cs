@@ -41,7 +41,7 @@ namespace SelvoZa
             this.shadowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aABBTreeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.physicsTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mdelLoadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.modelLoadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fittingTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.polyColTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.flightTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -123,7 +123,7 @@ namespace SelvoZa
             this.shadowToolStripMenuItem,
             this.aABBTreeToolStripMenuItem,
             this.physicsTestToolStripMenuItem,
-            this.mdelLoadToolStripMenuItem,
+            this.modelLoadToolStripMenuItem,
             this.fittingTestToolStripMenuItem,
             this.polyColTestToolStripMenuItem,
             this.flightTestToolStripMenuItem,
@@ -258,12 +258,12 @@ namespace SelvoZa
             this.physicsTestToolStripMenuItem.Text = "PhysicsTest";
             this.physicsTestToolStripMenuItem.Click += new System.EventHandler(this.physicsTestToolStripMenuItem_Click);
             // 
-            // mdelLoadToolStripMenuItem
+            // modelLoadToolStripMenuItem
             // 
-            this.mdelLoadToolStripMenuItem.Name = "mdelLoadToolStripMenuItem";
-            this.mdelLoadToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.mdelLoadToolStripMenuItem.Text = "ModelLoad";
-            this.mdelLoadToolStripMenuItem.Click += new System.EventHandler(this.mdelLoadToolStripMenuItem_Click);
+            this.modelLoadToolStripMenuItem.Name = "modelLoadToolStripMenuItem";
+            this.modelLoadToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.modelLoadToolStripMenuItem.Text = "ModelLoad";
+            this.modelLoadToolStripMenuItem.Click += new System.EventHandler(this.modelLoadToolStripMenuItem_Click);
             // 
             // fittingTestToolStripMenuItem
             // 
@@ -363,7 +363,7 @@ namespace SelvoZa
         private System.Windows.Forms.ToolStripMenuItem dShowTestToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem basicToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem opticalFlowToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem mdelLoadToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem modelLoadToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fittingTestToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem polyColTestToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem flightTestToolStripMenuItem;

@@ -253,7 +253,7 @@ namespace SelvoZa
             timer1.Enabled = true;
         }
 
-        private void mdelLoadToolStripMenuItem_Click(object sender, EventArgs e)
+        private void modelLoadToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Each scene number must match the native library's index. 19..23 continue the 3DTest
             // menu order, even though these handlers come after the DShowTest ones.
