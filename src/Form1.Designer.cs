@@ -20,7 +20,7 @@ namespace SelvoZa
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.filesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cliseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.testsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simpleBoxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -81,17 +81,17 @@ namespace SelvoZa
             // filesToolStripMenuItem
             // 
             this.filesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.cliseToolStripMenuItem});
+            this.closeToolStripMenuItem});
             this.filesToolStripMenuItem.Name = "filesToolStripMenuItem";
             this.filesToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
             this.filesToolStripMenuItem.Text = "Files";
             // 
-            // cliseToolStripMenuItem
+            // closeToolStripMenuItem
             // 
-            this.cliseToolStripMenuItem.Name = "cliseToolStripMenuItem";
-            this.cliseToolStripMenuItem.Size = new System.Drawing.Size(96, 22);
-            this.cliseToolStripMenuItem.Text = "Clise";
-            this.cliseToolStripMenuItem.Click += new System.EventHandler(this.cliseToolStripMenuItem_Click);
+            this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
+            this.closeToolStripMenuItem.Size = new System.Drawing.Size(96, 22);
+            this.closeToolStripMenuItem.Text = "Clise";
+            this.closeToolStripMenuItem.Click += new System.EventHandler(this.closeToolStripMenuItem_Click);
             // 
             // testsToolStripMenuItem
             // 
@@ -339,7 +339,7 @@ namespace SelvoZa
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem filesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cliseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem testsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dTestToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simpleBoxToolStripMenuItem;

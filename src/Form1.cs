@@ -124,7 +124,7 @@ namespace SelvoZa
             SelvoZaDllD3D_OnKey((uint)e.KeyCode, 0);
         }
 
-        private void cliseToolStripMenuItem_Click(object sender, EventArgs e)
+        private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
         }

@@ -107,7 +107,7 @@ namespace SelvoZa.Tests
         [Fact]
         public void FilesCliseClosesTheWindow()
         {
-            Field<ToolStripMenuItem>("cliseToolStripMenuItem").PerformClick();
+            Field<ToolStripMenuItem>("closeToolStripMenuItem").PerformClick();
             Assert.True(form.IsDisposed);
             Assert.Equal(new[] { "SelvoZaDllD3D_CleanUp" }, Lines());
         }
