@@ -15,11 +15,11 @@ namespace SelvoZa
         [DllImport("SelvoZaDLL.dll", CharSet = CharSet.Ansi)]
         static extern String SelvoZaDLL_TestConcatenate(String a, String b);
         /// <summary>
-        /// The first int picks the menu group: 1 for the 3DTest scenes (1..23) and 2 for the
-        /// DShowTest scenes (0..1). The second int picks the scene within that group.
+        /// The group is 1 for the 3DTest scenes (1..23) and 2 for the DShowTest scenes (0..1). The
+        /// scene picks one within that group.
         /// </summary>
         [DllImport("SelvoZaDLL.dll", CallingConvention = CallingConvention.Cdecl)]
-        static extern void SelvoZaDllD3D_Init(IntPtr Handle,int i,int j);
+        static extern void SelvoZaDllD3D_Init(IntPtr Handle,int group,int scene);
         [DllImport("SelvoZaDLL.dll", CallingConvention = CallingConvention.Cdecl)]
         static extern void SelvoZaDllD3D_CleanUp();
         [DllImport("SelvoZaDLL.dll", CallingConvention = CallingConvention.Cdecl)]

@@ -32,9 +32,9 @@ static void Log(const char *format, ...)
     }
 }
 
-void SelvoZaDllD3D_Init(void *Handle, int i, int j)
+void SelvoZaDllD3D_Init(void *Handle, int group, int scene)
 {
-    Log("SelvoZaDllD3D_Init %lld %d %d", (long long)(intptr_t)Handle, i, j);
+    Log("SelvoZaDllD3D_Init %lld %d %d", (long long)(intptr_t)Handle, group, scene);
 }
 
 void SelvoZaDllD3D_CleanUp(void)

@@ -43,9 +43,9 @@ namespace SelvoZa.Tests
             return File.ReadAllLines(log);
         }
 
-        string Init(int i, int j)
+        string Init(int group, int scene)
         {
-            return "SelvoZaDllD3D_Init " + Field<Panel>("panel1").Handle.ToInt64() + " " + i + " " + j;
+            return "SelvoZaDllD3D_Init " + Field<Panel>("panel1").Handle.ToInt64() + " " + group + " " + scene;
         }
 
         [Fact]
